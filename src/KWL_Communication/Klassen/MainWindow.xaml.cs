@@ -8,7 +8,6 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
 using System.Threading;
 using System.IO.Compression;
-using ErrorListCallBack = CM_USB.ConsoleManager.ErrorListCallBack;
 
 namespace KWL_45_MIVIREN
 {

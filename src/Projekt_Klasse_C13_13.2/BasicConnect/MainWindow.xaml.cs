@@ -1,7 +1,6 @@
 using System;
 using System.Timers;
 using System.Windows;
-using CM_CommDLL;
 using CMControls;
 
 namespace KWL_45_MIVIREN

@@ -1,14 +1,11 @@
 using CM_USB;
 using CMControls;
-using KWL_45_MIVIREN.Parameters;
 using Microsoft.Win32;
 using System.IO.Ports;
 using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Media.Effects;
-using PARAM_BEC = KWL_45_KWL42_BEC.Parameters;
-using PARAM_KCB3 = KWL_45_KCB3.Parameters;
 
 namespace KWL_45_MIVIREN
 {
