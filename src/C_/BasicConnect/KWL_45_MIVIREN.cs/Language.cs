@@ -111,7 +111,7 @@ namespace KWL_45_MIVIREN
                         }
                     }
                     HWND.Sprachauswahl_Box_Update(_items);
-                    if (HWND.ParamID == 5)
+                    if (HWND.get_ParamID() == 5)
                     {
                         _LanguageSet.Zulufteinstellungen_Text = _LanguageSet.Zulufteinstellungen_Text_V3;
                         _LanguageSet.Zulufteinstellungen_Zuluft_Text = _LanguageSet.Zulufteinstellungen_Zuluft_Text_V3;
@@ -186,7 +186,7 @@ namespace KWL_45_MIVIREN
                 _LanguageSet.Zulufteinstellungen_Zuluft_Text_V2 = Lesen("Zulufteinstellungen_Zuluft_V2");
                 _LanguageSet.Zulufteinstellungen_Alle_Text_V2 = Lesen("Zulufteinstellungen_Alle_V2");
 
-                if (HWND.ParamID == 3)
+                if (HWND.get_ParamID() == 3)
                 {
                     _LanguageSet.Zulufteinstellungen_Text = _LanguageSet.Zulufteinstellungen_Text_V2;
                     _LanguageSet.Zulufteinstellungen_Zuluft_Text = _LanguageSet.Zulufteinstellungen_Zuluft_Text_V2;
