@@ -326,15 +326,20 @@ namespace KWL_45_MIVIREN
                 return;
             }
 
-            // Ausnahme im Empfangs-Thread würde das Programm beenden (z.B. Fehlerantwort an die Betriebsstunden-Auswertung).
-            try
+            // Auswertung im Fenster-Thread: bei einem Wechsel der Parameter-ID legt sie neue Parameter an,
+            // deren DispatcherTimer nur dort laufen. Eine Ausnahme darin würde das Programm beenden
+            // (z.B. Fehlerantwort an die Betriebsstunden-Auswertung).
+            HWND.Dispatcher.BeginInvoke(new Action(() =>
             {
-                auswertung(telegramm);
-            }
-            catch (Exception ex)
-            {
-                HWND.DebugOutput("Fehler bei der Auswertung der Antwort (Befehl " + telegramm[1] + "): " + ex.Message);
-            }
+                try
+                {
+                    auswertung(telegramm);
+                }
+                catch (Exception ex)
+                {
+                    HWND.DebugOutput("Fehler bei der Auswertung der Antwort (Befehl " + telegramm[1] + "): " + ex.Message);
+                }
+            }));
         }
 
         private void AuswertungAnmelden(byte[] telegramm, string ebene)

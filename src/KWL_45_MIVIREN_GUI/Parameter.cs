@@ -1017,7 +1017,7 @@ namespace KWL_45_MIVIREN
                     (VirtualCOM.Instance()).Transmitting = false;
                     HWND.Buttons_Toggle();
 
-                    if (PARAM_ID == 12)
+                    if (data[3] == 13)
                     {
                         (VirtualCOM.Instance()).ReadSensorEnable = true;
                     }
