@@ -121,6 +121,7 @@ namespace KWL_45_MIVIREN
                     SensorData[i] = 255;
                 }
             }
+            Update_SensorDisplay();
         }
         public byte Get_AdFromCels (double dTemp)
         {
