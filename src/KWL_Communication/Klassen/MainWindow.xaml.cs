@@ -326,6 +326,8 @@ namespace KWL_45_MIVIREN
 
         private void Werkseinstellung_Customer_Click(object sender, RoutedEventArgs e)
         {
+            AnmeldungCustomer = true;
+            AnmeldungService = false;
             Thread thr = new Thread(parameter.BedienteilLesen);
             virtualCOM.ServiceAccess = false;
             parameter.Default = true;
@@ -335,6 +337,8 @@ namespace KWL_45_MIVIREN
 
         private void Werkseinstellung_Service_Click(object sender, RoutedEventArgs e)
         {
+            AnmeldungCustomer = false;
+            AnmeldungService = true;
             Thread thr = new Thread(parameter.BedienteilLesen);
             virtualCOM.ServiceAccess = true;
             parameter.Default = true;

@@ -124,6 +124,8 @@ namespace KWL_45_MIVIREN
             }
             else
             {
+                AnmeldungCustomer = true;
+                AnmeldungService = false;
                 tbio.ProgressState = System.Windows.Shell.TaskbarItemProgressState.Indeterminate;
                 
                 string dir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Vallox\BasicConnect\Customer";
@@ -217,6 +219,8 @@ namespace KWL_45_MIVIREN
             }
             else
             {
+                AnmeldungCustomer = false;
+                AnmeldungService = true;
                 tbio.ProgressState = System.Windows.Shell.TaskbarItemProgressState.Indeterminate;
 
                 string dir = Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\Vallox\BasicConnect\Service";
