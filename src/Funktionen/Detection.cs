@@ -191,7 +191,7 @@ namespace KWL_45_MIVIREN
                                     {
                                         item.Wert = 5;
                                     }
-                                    Dynamic_Visibility(Anlage);                                    
+                                    Dynamic_Visibility(item.Wert);                                    
                                     break;
                                 }
                             case "P040":

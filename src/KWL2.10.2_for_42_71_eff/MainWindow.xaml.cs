@@ -2821,11 +2821,22 @@ namespace KWL_45_MIVIREN
                                     P200_3.SelectedIndex = (int)(p.Factory - 1);
                                     break;
                                 case "P200_2_1":
-                                    P200_1.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
-                                    P200_2.SelectedIndex = (int)((p.Factory >> 4) - 1);
+                                    if (PARAM_ID < 10)
+                                    {
+                                        P200_1.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
+                                        P200_2.SelectedIndex = (int)((p.Factory >> 4) - 1);
+                                    }
+                                    else
+                                    {
+                                        P200_1_KWL42.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
+                                        P200_2_KWL42.SelectedIndex = (int)((p.Factory >> 4) - 1);
+                                    }
                                     break;
                                 case "P200_x_3":
-                                    P200_3.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
+                                    if (PARAM_ID < 10)
+                                        P200_3.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
+                                    else
+                                        P200_3_KWL42.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
                                     break;
                                 case "P200_1_KWL42":
                                     P200_1_KWL42.SelectedIndex = (int)(p.Factory - 1);

@@ -822,7 +822,7 @@ namespace KWL_45_MIVIREN
             ParameterListServiceBackup = new List<Param>();
             foreach(Param element in ParameterListService)
             {
-                ParameterListServiceBackup.Add(element);
+                ParameterListServiceBackup.Add(new Param(element.Name, element.Adresse, element.Groesse, element.Wert, element.Min, element.Max, element.Factory));
             }
         }
 
@@ -833,7 +833,7 @@ namespace KWL_45_MIVIREN
                 ParameterListService = new List<Param>();
                 foreach (Param element in ParameterListServiceBackup)
                 {
-                    ParameterListService.Add(element);
+                    ParameterListService.Add(new Param(element.Name, element.Adresse, element.Groesse, element.Wert, element.Min, element.Max, element.Factory));
                 }
             }
         }
@@ -1890,10 +1890,14 @@ namespace KWL_45_MIVIREN
             if (n != 10 || Data[0] != 10)
             {
                 HWND.DebugOutput("Daten unvollständig");
+                CancelFlag = true;
+                return;
             }
             else if (Data[9] != (byte)((Data[0] + Data[1] + Data[2] + Data[3] + Data[4] + Data[5] + Data[6] + Data[7] + Data[8]) % 256))
             {
                 HWND.DebugOutput("Checksumme falsch");
+                CancelFlag = true;
+                return;
             }
             byte[] TempData = new byte[5];
             TempData[0] = Data[4];

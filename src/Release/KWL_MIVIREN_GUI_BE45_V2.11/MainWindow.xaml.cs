@@ -93,7 +93,7 @@ namespace KWL_45_MIVIREN
                 LED_HELLIGKEIT_4_Factory_Service_KWL42.Visibility = Visibility.Hidden;
                 LED_HELLIGKEIT_5_Factory_Service_KWL42.Visibility = Visibility.Hidden;
                 P107_Factory_Service.Visibility = Visibility.Hidden;
-                LED_DAUER0_ZEIT1_Service_KWL42.Visibility = Visibility.Hidden;
+                LED_DAUER0_ZEIT1_Factory_Service_KWL42.Visibility = Visibility.Hidden;
                 PAR_EXT_STUFE_0_Factory_Service.Visibility = Visibility.Hidden;
                 PAR_EXT_STUFE_1_Factory_Service.Visibility = Visibility.Hidden;
                 PAR_EXT_STUFE_2_Factory_Service.Visibility = Visibility.Hidden;
@@ -256,7 +256,7 @@ namespace KWL_45_MIVIREN
                             if (param.Factory == 0) { P107_Factory_Service.Visibility = Visibility.Visible; }
                             break;
                         case "LED_DAUER0_ZEIT1":
-                            if (param.Factory == 0) { LED_DAUER0_ZEIT1_Service_KWL42.Visibility = Visibility.Visible; }
+                            if (param.Factory == 0) { LED_DAUER0_ZEIT1_Factory_Service_KWL42.Visibility = Visibility.Visible; }
                             break;
                         case "PAR_EXT_STUFE":
                             if ((PARAM_ID < 10) && (param.Factory == 0)) { PAR_EXT_STUFE_0_Factory_Service.Visibility = Visibility.Visible; }
@@ -614,7 +614,7 @@ namespace KWL_45_MIVIREN
                             if (param.Factory == 0) { P107_Factory.Visibility = Visibility.Visible; }
                             break;
                         case "LED_DAUER0_ZEIT1":
-                            if (param.Factory == 0) { LED_DAUER0_ZEIT1_KWL42.Visibility = Visibility.Visible; }
+                            if (param.Factory == 0) { LED_DAUER0_ZEIT1_Factory_KWL42.Visibility = Visibility.Visible; }
                             break;
                         case "PAR_EXT_STUFE":
                             if ((PARAM_ID < 10) && (param.Factory == 0)) { PAR_EXT_STUFE_0_Factory.Visibility = Visibility.Visible; }

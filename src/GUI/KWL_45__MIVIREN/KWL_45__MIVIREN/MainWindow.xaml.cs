@@ -387,8 +387,8 @@ namespace KWL_45_MIVIREN
                                     }
                                     else
                                     {
-                                        SENSOR_ZEIT_LUEFTUNGSSTUFE_Service_KWL42.Maximum = Param.Max;
-                                        SENSOR_ZEIT_LUEFTUNGSSTUFE_Service_KWL42.Minimum = Param.Min;
+                                        SENSOR_ZEIT_LUEFTUNGSSTUFE_Service_KWL70.Maximum = Param.Max;
+                                        SENSOR_ZEIT_LUEFTUNGSSTUFE_Service_KWL70.Minimum = Param.Min;
                                     }
                                     break;
                                 }
