@@ -28,7 +28,7 @@ namespace KWL_45_MIVIREN.Tests
         // Schlüssel aus den Aufrufen Lesen/LesenZeilen/LesenTooltipp("…") in Read_Language_File
         private static string[] KeysReadByCode()
         {
-            string code = File.ReadAllText(Path.Combine(Root, "src", "C_", "BasicConnect", "KWL_45_MIVIREN.cs", "Language.cs"));
+            string code = File.ReadAllText(Path.Combine(Root, "src", "Language.cs"));
             int start = code.IndexOf("void Read_Language_File", StringComparison.Ordinal);
             int end = code.IndexOf("class LanguageSet", start, StringComparison.Ordinal);
             return Regex.Matches(code.Substring(start, end - start), @"\bLesen(?:Zeilen|Tooltipp)?\(""([^""]+)""\)")
