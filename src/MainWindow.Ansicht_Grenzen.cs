@@ -1,6 +1,4 @@
-using System;
 using System.Windows;
-using System.Windows.Controls;
 using System.Threading;
 
 namespace KWL_45_MIVIREN

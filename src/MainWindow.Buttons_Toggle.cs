@@ -1,11 +1,5 @@
-using CM_USB;
-using CMControls;
-using Microsoft.Win32;
-using System.IO.Ports;
 using System.Threading;
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media.Effects;
 
 namespace KWL_45_MIVIREN
 {

@@ -1,14 +1,8 @@
 using System;
 using System.Windows;
-using System.Windows.Controls;
 using CM_AUX;
-using CMControls;
-using Microsoft;
 using Microsoft.Win32;
-using System.IO.Ports;
 using System.IO;
-using CM_USB;
-using System.Windows.Threading;
 using System.Threading;
 
 namespace KWL_45_MIVIREN

@@ -1,13 +1,6 @@
-using System;
-using System.Linq;
 using System.Windows;
 using System.Windows.Controls;
-using CM_USB;
-using CMControls;
-using System.Timers;
-using System.Windows.Threading;
 using System.Threading;
-using CM_AUX;
 
 
 namespace KWL_45_MIVIREN

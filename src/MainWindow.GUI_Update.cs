@@ -1,32 +1,7 @@
 using System.Windows;
-using System.Windows.Controls;
-using System.Windows.Media;
-using System.Windows.Threading;
 using System.Threading;
-using System.IO;
 using System;
-using System.Windows.Media.Animation;
-using Microsoft.Win32;
-using Control = System.Windows.Controls.Control;
-using ComboBox = System.Windows.Controls.ComboBox;
-using Binding = System.Windows.Data.Binding;
 using MessageBox = System.Windows.MessageBox;
-using CMControls.NumericBox;
-using System.Windows.Controls.Primitives;
-using System.Resources;
-using System.Windows.Media.Media3D;
-using System.Windows.Data;
-using System.Drawing;
-using Colors = System.Windows.Media.Colors;
-using Label = System.Windows.Controls.Label;
-using RadioButton = System.Windows.Controls.RadioButton;
-using Application = System.Windows.Forms.Application;
-using Cursors = System.Windows.Input.Cursors;
-using Image = System.Windows.Controls.Image;
-using File = System.IO.File;
-using System.Windows.Input;
-using System.Net.NetworkInformation;
-using System.Management;
 
 
 namespace KWL_45_MIVIREN

@@ -1,13 +1,8 @@
-using CM_USB;
 using System;
-using System.IO.Ports;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
-using System.Windows.Controls.Primitives;
-using System.Windows.Threading;
 using System.Threading;
-using System.IO.Compression;
 
 namespace KWL_45_MIVIREN
 {

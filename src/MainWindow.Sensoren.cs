@@ -2,10 +2,6 @@ using System;
 using System.Windows;
 using System.Windows.Controls;
 using System.Threading;
-using CM_AUX;
-using System.Collections.Concurrent;
-using Microsoft.Win32.SafeHandles;
-using CM_USB;
 
 
 namespace KWL_45_MIVIREN

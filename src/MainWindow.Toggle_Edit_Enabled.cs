@@ -1,7 +1,5 @@
 using System;
-using System.Timers;
 using System.Windows;
-using CMControls;
 
 namespace KWL_45_MIVIREN
 {

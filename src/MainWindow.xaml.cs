@@ -1,17 +1,13 @@
 using System;
-using System.Net.NetworkInformation;
-using System.Timers;
 using System.Windows;
 using System.Windows.Controls;
 using System.Threading;
-using System.Windows.Threading;
 using System.Windows.Input;
 using System.Windows.Media;
 using System.Windows.Shell;
 using System.ComponentModel;
 using System.IO;
 using Microsoft.Win32;
-using CM_USB;
 
 namespace KWL_45_MIVIREN
 {
