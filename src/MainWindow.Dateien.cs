@@ -60,7 +60,7 @@ namespace KWL_45_MIVIREN
                             // Datei laden
                             foreach (Parameter.Param p in parameter.ParameterListService)
                             {
-                                p.Wert = (byte)CheckData[16 + p.Adresse];
+                                p.Wert = CheckData[16 + p.Adresse];
 
                                 // Zeitstempel von der Datei STÖRT da die Min / Max werte ggfls. ungültig werden.
                                 // Und daraufhin eh geladen werden... Also exklusive!

@@ -47,11 +47,11 @@ namespace KWL_45_MIVIREN
                                     break;
 
                                 case "P003":
-                                    P003.Value = (double)p.Wert/(double)10;
+                                    P003.Value = (double)p.Wert / 10;
                                     break;
 
                                 case "PAR_DELAY_LS_TIM":
-                                    PAR_DELAY_LS_TIM.Value = (double)p.Wert / (double)10;
+                                    PAR_DELAY_LS_TIM.Value = (double)p.Wert / 10;
                                     break;
 
                                 case "PAR_FILTER_LS_STOP":
@@ -70,7 +70,7 @@ namespace KWL_45_MIVIREN
                                     break;
 
                                 case "P006":
-                                    P006.Value = (double)p.Wert / (double)10;
+                                    P006.Value = (double)p.Wert / 10;
                                     break;
 
                                 case "P007":
@@ -525,39 +525,39 @@ namespace KWL_45_MIVIREN
 
                                 case "P200_1":
                                     if (PARAM_ID < 10)
-                                        P200_1_Service.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_1_Service.SelectedIndex = p.Wert - 1;
                                     else
-                                        P200_1_Service_KWL42.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_1_Service_KWL42.SelectedIndex = p.Wert - 1;
                                     break;
                                 case "P200_2":
                                     if (PARAM_ID < 10)
-                                        P200_2_Service.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_2_Service.SelectedIndex = p.Wert - 1;
                                     else
-                                        P200_2_Service_KWL42.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_2_Service_KWL42.SelectedIndex = p.Wert - 1;
                                     break;
                                 case "P200_3":
                                     if (PARAM_ID < 10)
-                                        P200_3_Service.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_3_Service.SelectedIndex = p.Wert - 1;
                                     else
-                                        P200_3_Service_KWL42.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_3_Service_KWL42.SelectedIndex = p.Wert - 1;
                                     break;
                                 case "P200_2_1":
                                     if (PARAM_ID < 10)
                                     {
-                                        P200_1_Service.SelectedIndex = (int)((p.Wert & 0x0F) - 1);
-                                        P200_2_Service.SelectedIndex = (int)((p.Wert >> 4) - 1);
+                                        P200_1_Service.SelectedIndex = (p.Wert & 0x0F) - 1;
+                                        P200_2_Service.SelectedIndex = (p.Wert >> 4) - 1;
                                     }
                                     else
                                     {
-                                        P200_1_Service_KWL42.SelectedIndex = (int)((p.Wert & 0x0F) - 1);
-                                        P200_2_Service_KWL42.SelectedIndex = (int)((p.Wert >> 4) - 1);
+                                        P200_1_Service_KWL42.SelectedIndex = (p.Wert & 0x0F) - 1;
+                                        P200_2_Service_KWL42.SelectedIndex = (p.Wert >> 4) - 1;
                                     }
                                     break;
                                 case "P200_x_3":
                                     if (PARAM_ID < 10)
-                                        P200_3_Service.SelectedIndex = (int)((p.Wert & 0x0F) - 1);
+                                        P200_3_Service.SelectedIndex = (p.Wert & 0x0F) - 1;
                                     else
-                                        P200_3_Service_KWL42.SelectedIndex = (int)((p.Wert & 0x0F) - 1);
+                                        P200_3_Service_KWL42.SelectedIndex = (p.Wert & 0x0F) - 1;
                                     break;
 
                                 case "V011":
@@ -891,11 +891,11 @@ namespace KWL_45_MIVIREN
                                     break;
 
                                 case "P003":
-                                    P003.Value = (double)p.Wert / (double)10;
+                                    P003.Value = (double)p.Wert / 10;
                                     break;
 
                                 case "PAR_DELAY_LS_TIM":
-                                    PAR_DELAY_LS_TIM.Value = (double)p.Wert / (double)10;
+                                    PAR_DELAY_LS_TIM.Value = (double)p.Wert / 10;
                                     break;
 
                                 case "PAR_FILTER_LS_STOP":
@@ -914,7 +914,7 @@ namespace KWL_45_MIVIREN
                                     break;
 
                                 case "P006":
-                                    P006.Value = (double)p.Wert / (double)10;
+                                    P006.Value = (double)p.Wert / 10;
                                     break;
 
                                 case "P007":
@@ -1383,39 +1383,39 @@ namespace KWL_45_MIVIREN
 
                                 case "P200_1":
                                     if (PARAM_ID < 10)
-                                        P200_1.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_1.SelectedIndex = p.Wert - 1;
                                     else
-                                        P200_1_KWL42.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_1_KWL42.SelectedIndex = p.Wert - 1;
                                     break;
                                 case "P200_2":
                                     if (PARAM_ID < 10)
-                                        P200_2.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_2.SelectedIndex = p.Wert - 1;
                                     else
-                                        P200_2_KWL42.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_2_KWL42.SelectedIndex = p.Wert - 1;
                                     break;
                                 case "P200_3":
                                     if (PARAM_ID < 10)
-                                        P200_3.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_3.SelectedIndex = p.Wert - 1;
                                     else
-                                        P200_3_KWL42.SelectedIndex = (int)(p.Wert - 1);
+                                        P200_3_KWL42.SelectedIndex = p.Wert - 1;
                                     break;
                                 case "P200_2_1":
                                     if (PARAM_ID < 10)
                                     {
-                                        P200_1.SelectedIndex = (int)((p.Wert & 0x0F) - 1);
-                                        P200_2.SelectedIndex = (int)((p.Wert >> 4) - 1);
+                                        P200_1.SelectedIndex = (p.Wert & 0x0F) - 1;
+                                        P200_2.SelectedIndex = (p.Wert >> 4) - 1;
                                     }
                                     else
                                     {
-                                        P200_1_KWL42.SelectedIndex = (int)((p.Wert & 0x0F) - 1);
-                                        P200_2_KWL42.SelectedIndex = (int)((p.Wert >> 4) - 1);
+                                        P200_1_KWL42.SelectedIndex = (p.Wert & 0x0F) - 1;
+                                        P200_2_KWL42.SelectedIndex = (p.Wert >> 4) - 1;
                                     }
                                     break;
                                 case "P200_x_3":
                                     if (PARAM_ID < 10)
-                                        P200_3.SelectedIndex = (int)((p.Wert & 0x0F) - 1);
+                                        P200_3.SelectedIndex = (p.Wert & 0x0F) - 1;
                                     else
-                                        P200_3_KWL42.SelectedIndex = (int)((p.Wert & 0x0F) - 1);
+                                        P200_3_KWL42.SelectedIndex = (p.Wert & 0x0F) - 1;
                                     break;
                             }
                         }
@@ -1442,11 +1442,11 @@ namespace KWL_45_MIVIREN
                                     break;
 
                                 case "P003":
-                                    P003.Value = (double)p.Factory / (double)10;
+                                    P003.Value = (double)p.Factory / 10;
                                     break;
 
                                 case "PAR_DELAY_LS_TIM":
-                                    PAR_DELAY_LS_TIM.Value = (double)p.Factory / (double)10;
+                                    PAR_DELAY_LS_TIM.Value = (double)p.Factory / 10;
                                     break;
 
                                 case "PAR_FILTER_LS_STOP":
@@ -1465,7 +1465,7 @@ namespace KWL_45_MIVIREN
                                     break;
 
                                 case "P006":
-                                    P006.Value = (double)p.Factory / (double)10;
+                                    P006.Value = (double)p.Factory / 10;
                                     break;
 
                                 case "P007":
@@ -1934,39 +1934,39 @@ namespace KWL_45_MIVIREN
 
                                 case "P200_1":
                                     if (PARAM_ID < 10)
-                                        P200_1_Service.SelectedIndex = (int)(p.Factory - 1);
+                                        P200_1_Service.SelectedIndex = p.Factory - 1;
                                     else
-                                        P200_1_Service_KWL42.SelectedIndex = (int)(p.Factory - 1);
+                                        P200_1_Service_KWL42.SelectedIndex = p.Factory - 1;
                                     break;
                                 case "P200_2":
                                     if (PARAM_ID < 10)
-                                        P200_2_Service.SelectedIndex = (int)(p.Factory - 1);
+                                        P200_2_Service.SelectedIndex = p.Factory - 1;
                                     else
-                                        P200_2_Service_KWL42.SelectedIndex = (int)(p.Factory - 1);
+                                        P200_2_Service_KWL42.SelectedIndex = p.Factory - 1;
                                     break;
                                 case "P200_3":
                                     if (PARAM_ID < 10)
-                                        P200_3_Service.SelectedIndex = (int)(p.Factory - 1);
+                                        P200_3_Service.SelectedIndex = p.Factory - 1;
                                     else
-                                        P200_3_Service_KWL42.SelectedIndex = (int)(p.Factory - 1);
+                                        P200_3_Service_KWL42.SelectedIndex = p.Factory - 1;
                                     break;
                                 case "P200_2_1":
                                     if (PARAM_ID < 10)
                                     {
-                                        P200_1_Service.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
-                                        P200_2_Service.SelectedIndex = (int)((p.Factory >> 4) - 1);
+                                        P200_1_Service.SelectedIndex = (p.Factory & 0x0F) - 1;
+                                        P200_2_Service.SelectedIndex = (p.Factory >> 4) - 1;
                                     }
                                     else
                                     {
-                                        P200_1_Service_KWL42.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
-                                        P200_2_Service_KWL42.SelectedIndex = (int)((p.Factory >> 4) - 1);
+                                        P200_1_Service_KWL42.SelectedIndex = (p.Factory & 0x0F) - 1;
+                                        P200_2_Service_KWL42.SelectedIndex = (p.Factory >> 4) - 1;
                                     }
                                     break;
                                 case "P200_x_3":
                                     if (PARAM_ID < 10)
-                                        P200_3_Service.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
+                                        P200_3_Service.SelectedIndex = (p.Factory & 0x0F) - 1;
                                     else
-                                        P200_3_Service_KWL42.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
+                                        P200_3_Service_KWL42.SelectedIndex = (p.Factory & 0x0F) - 1;
                                     break;
 
                                 case "V011":
@@ -2300,11 +2300,11 @@ namespace KWL_45_MIVIREN
                                     break;
 
                                 case "P003":
-                                    P003.Value = (double)p.Factory / (double)10;
+                                    P003.Value = (double)p.Factory / 10;
                                     break;
 
                                 case "PAR_DELAY_LS_TIM":
-                                    PAR_DELAY_LS_TIM.Value = (double)p.Factory / (double)10;
+                                    PAR_DELAY_LS_TIM.Value = (double)p.Factory / 10;
                                     break;
 
                                 case "PAR_FILTER_LS_STOP":
@@ -2323,7 +2323,7 @@ namespace KWL_45_MIVIREN
                                     break;
 
                                 case "P006":
-                                    P006.Value = (double)p.Factory / (double)10;
+                                    P006.Value = (double)p.Factory / 10;
                                     break;
 
                                 case "P007":
@@ -2787,47 +2787,47 @@ namespace KWL_45_MIVIREN
                                     break;
 
                                 case "P200_1":
-                                    P200_1.SelectedIndex = (int)(p.Factory - 1);
+                                    P200_1.SelectedIndex = p.Factory - 1;
                                     break;
                                 case "P200_2":
-                                    P200_2.SelectedIndex = (int)(p.Factory - 1);
+                                    P200_2.SelectedIndex = p.Factory - 1;
                                     break;
                                 case "P200_3":
-                                    P200_3.SelectedIndex = (int)(p.Factory - 1);
+                                    P200_3.SelectedIndex = p.Factory - 1;
                                     break;
                                 case "P200_2_1":
                                     if (PARAM_ID < 10)
                                     {
-                                        P200_1.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
-                                        P200_2.SelectedIndex = (int)((p.Factory >> 4) - 1);
+                                        P200_1.SelectedIndex = (p.Factory & 0x0F) - 1;
+                                        P200_2.SelectedIndex = (p.Factory >> 4) - 1;
                                     }
                                     else
                                     {
-                                        P200_1_KWL42.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
-                                        P200_2_KWL42.SelectedIndex = (int)((p.Factory >> 4) - 1);
+                                        P200_1_KWL42.SelectedIndex = (p.Factory & 0x0F) - 1;
+                                        P200_2_KWL42.SelectedIndex = (p.Factory >> 4) - 1;
                                     }
                                     break;
                                 case "P200_x_3":
                                     if (PARAM_ID < 10)
-                                        P200_3.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
+                                        P200_3.SelectedIndex = (p.Factory & 0x0F) - 1;
                                     else
-                                        P200_3_KWL42.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
+                                        P200_3_KWL42.SelectedIndex = (p.Factory & 0x0F) - 1;
                                     break;
                                 case "P200_1_KWL42":
-                                    P200_1_KWL42.SelectedIndex = (int)(p.Factory - 1);
+                                    P200_1_KWL42.SelectedIndex = p.Factory - 1;
                                     break;
                                 case "P200_2_KWL42":
-                                    P200_2_KWL42.SelectedIndex = (int)(p.Factory - 1);
+                                    P200_2_KWL42.SelectedIndex = p.Factory - 1;
                                     break;
                                 case "P200_3_KWL42":
-                                    P200_3_KWL42.SelectedIndex = (int)(p.Factory - 1);
+                                    P200_3_KWL42.SelectedIndex = p.Factory - 1;
                                     break;
                                 case "P200_2_1_KWL42":
-                                    P200_1_KWL42.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
-                                    P200_2_KWL42.SelectedIndex = (int)((p.Factory >> 4) - 1);
+                                    P200_1_KWL42.SelectedIndex = (p.Factory & 0x0F) - 1;
+                                    P200_2_KWL42.SelectedIndex = (p.Factory >> 4) - 1;
                                     break;
                                 case "P200_x_3_KWL42":
-                                    P200_3_KWL42.SelectedIndex = (int)((p.Factory & 0x0F) - 1);
+                                    P200_3_KWL42.SelectedIndex = (p.Factory & 0x0F) - 1;
                                     break;
                             }
                         }

@@ -306,7 +306,7 @@ namespace KWL_45_MIVIREN
             try
             {
                 var myIcon = (System.Windows.Controls.Image)sender;
-                string name = (string)myIcon.Name;
+                string name = myIcon.Name;
                 SetTooltipBoxText(name);
             } catch(Exception)
             {

@@ -5,7 +5,7 @@ namespace KWL_45_MIVIREN.Tests
     public class VirtualCOMTelegrammTests
     {
         // Antwort auf "Lesen": [9, 50, Adresse, ID, Wert, Werk, Min, Max, Checksumme]
-        private static readonly byte[] LeseAntwort = { 9, 50, 17, 13, 40, 30, 0, 200, (byte)((9 + 50 + 17 + 13 + 40 + 30 + 0 + 200) % 256) };
+        private static readonly byte[] LeseAntwort = { 9, 50, 17, 13, 40, 30, 0, 200, (9 + 50 + 17 + 13 + 40 + 30 + 0 + 200) % 256 };
         // Antwort auf "Schreiben": [6, 51, Adresse, ID, Wert, Checksumme]
         private static readonly byte[] SchreibAntwort = { 6, 51, 17, 13, 40, (6 + 51 + 17 + 13 + 40) % 256 };
 
