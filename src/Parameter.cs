@@ -32,7 +32,7 @@ namespace KWL_45_MIVIREN
         private Stopwatch RX_Watch = new Stopwatch();
         private int ReadError;
         private DispatcherTimer RX_TimeOut;
-        private int RX_TimeOut_us = 500;
+        private int RX_TimeOut_ms = 500;
 
         /*
          * Transmit
@@ -45,14 +45,14 @@ namespace KWL_45_MIVIREN
         private Stopwatch TX_Watch = new Stopwatch();
         private int WriteError;
         private DispatcherTimer TX_TimeOut;
-        private int TX_TimeOut_us = 500;
+        private int TX_TimeOut_ms = 500;
 
         //ID
         private int IdCounter;
         private int MaxAttemps_ID = 3;
         private int IdError;
         private DispatcherTimer ID_TimeOut;
-        private int ID_TimeOut_us = 150;
+        private int ID_TimeOut_ms = 150;
 
         // Constructor
         private Parameter(MainWindow hwnd, int param_id)
@@ -65,9 +65,9 @@ namespace KWL_45_MIVIREN
             TX_TimeOut = new DispatcherTimer();
             ID_TimeOut = new DispatcherTimer();
 
-            RX_TimeOut.Interval = new TimeSpan(0, 0, 0, 0, RX_TimeOut_us);
-            TX_TimeOut.Interval = new TimeSpan(0, 0, 0, 0, TX_TimeOut_us);
-            ID_TimeOut.Interval = new TimeSpan(0, 0, 0, 0, ID_TimeOut_us);
+            RX_TimeOut.Interval = new TimeSpan(0, 0, 0, 0, RX_TimeOut_ms);
+            TX_TimeOut.Interval = new TimeSpan(0, 0, 0, 0, TX_TimeOut_ms);
+            ID_TimeOut.Interval = new TimeSpan(0, 0, 0, 0, ID_TimeOut_ms);
 
             RX_TimeOut.Tick += RX_TimeOut_Procedure;
             TX_TimeOut.Tick += TX_TimeOut_Procedure;
@@ -858,12 +858,12 @@ namespace KWL_45_MIVIREN
             if (n != 9)
             {
                 ReadError = 1;
-                if (data[3] == 241)
+                if (data[3] == VirtualCOM.STATUS_NICHT_ANGEMELDET)
                 {
                     HWND.DebugOutput("Fehler beim Einlesen des Parameters");
                     HWND.DebugOutput("Parameter " + PENDING_READ_NR.ToString() + ": Nicht angemeldet");
                 }
-                else if (data[3] == 249)
+                else if (data[3] == VirtualCOM.STATUS_PIN_GESPERRT)
                 {
                     HWND.DebugOutput("Fehler beim Einlesen des Parameters");
                     HWND.DebugOutput("Parameter " + PENDING_READ_NR.ToString() + ": PIN gesperrt");
@@ -927,12 +927,12 @@ namespace KWL_45_MIVIREN
             if(n != 6)
             {
                 WriteError = 1;
-                if(data[3] == 241)
+                if(data[3] == VirtualCOM.STATUS_NICHT_ANGEMELDET)
                 {
                     HWND.DebugOutput("Fehler beim Schreiben des Parameters");
                     HWND.DebugOutput("Parameter " + PENDING_WRITE_NR.ToString() + ": Nicht angemeldet");
                 }
-                else if(data[3] == 249)
+                else if(data[3] == VirtualCOM.STATUS_PIN_GESPERRT)
                 {
                     HWND.DebugOutput("Fehler beim Schreiben des Parameters");
                     HWND.DebugOutput("Parameter " + PENDING_WRITE_NR.ToString() + ": PIN gesperrt");
@@ -975,7 +975,7 @@ namespace KWL_45_MIVIREN
             if(n != 5)
             {
                 IdError = 1;
-                if (data[3] == 241)
+                if (data[3] == VirtualCOM.STATUS_NICHT_ANGEMELDET)
                 {
                     HWND.DebugOutput("Fehler beim Einlesen der ParameterID");
                     HWND.DebugOutput("Nicht angemeldet");
@@ -1495,7 +1495,7 @@ namespace KWL_45_MIVIREN
             HWND.Hide_ProgressIndicator();
         }
 
-        private void ParameterLesen(int n)
+        private void ParameterLesen(int adresse)
         {
             if(ReadCounter++ < MaxAttemps_RX)
             {
@@ -1509,7 +1509,7 @@ namespace KWL_45_MIVIREN
 
                 foreach(Param entry in (Port.ServiceAccess ? ParameterListService : ParameterList))
                 {
-                    if(entry.Adresse == n)
+                    if(entry.Adresse == adresse)
                     {
                         while (Port.IsBusy()) { System.Threading.Thread.Sleep(1); };
                         PortPendingRead = true;
@@ -1521,7 +1521,7 @@ namespace KWL_45_MIVIREN
             else
             {
                 HWND.DebugOutput("- - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - -");
-                HWND.DebugOutput("\"Bedienteil Auslesen\" bei Parameter " + n.ToString() + " nach");
+                HWND.DebugOutput("\"Bedienteil Auslesen\" bei Parameter " + adresse.ToString() + " nach");
                 HWND.DebugOutput(MaxAttemps_RX.ToString() + " fehlerhaften Versuchen abgebrochen");
                 CancelFlag = true;
                 System.Threading.Thread.Sleep(150);
@@ -1669,7 +1669,7 @@ namespace KWL_45_MIVIREN
             HWND.Hide_ProgressIndicator();
         }
 
-        private void ParameterSchreiben(int n)
+        private void ParameterSchreiben(int adresse)
         {
             if (WriteCounter++ < MaxAttemps_TX)
             {
@@ -1683,7 +1683,7 @@ namespace KWL_45_MIVIREN
 
                 foreach (Param entry in (Port.ServiceAccess ? ParameterListService : ParameterList))
                 {
-                    if (entry.Adresse == n)
+                    if (entry.Adresse == adresse)
                     {
                         while (Port.IsBusy()) { System.Threading.Thread.Sleep(1); };
                         PortPendingWrite = true;
@@ -1695,7 +1695,7 @@ namespace KWL_45_MIVIREN
             else
             {
                 HWND.DebugOutput("- - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - - -");
-                HWND.DebugOutput("\"Bedienteil Beschreiben\" bei Parameter " + n.ToString() + " nach");
+                HWND.DebugOutput("\"Bedienteil Beschreiben\" bei Parameter " + adresse.ToString() + " nach");
                 HWND.DebugOutput(MaxAttemps_TX.ToString() + " fehlerhaften Versuchen abgebrochen");
                 CancelFlag = true;
                 System.Threading.Thread.Sleep(150);
@@ -1906,7 +1906,7 @@ namespace KWL_45_MIVIREN
             TempData[3] = Data[7];
             TempData[4] = Data[8];
 
-            if (Data[3] == 1)
+            if (Data[3] == VirtualCOM.ZAEHLER_BETRIEBSSTUNDEN2)
             {
                 HWND.BerechneBetriebsstunden2(TempData);
             }
@@ -1930,13 +1930,13 @@ namespace KWL_45_MIVIREN
                 HWND.DebugOutput("Checksumme falsch");
                 CancelFlag = true;
             }
-            if (Data[3] == 244)
+            if (Data[3] == VirtualCOM.STATUS_ERLEDIGT)
             {
                 HWND.DebugOutput("Betriebsstunden geloescht");
                 PortPendingRead = false;
                 return;
             }
-            else if (Data[3] == 249)
+            else if (Data[3] == VirtualCOM.STATUS_PIN_GESPERRT)
             {
                 HWND.DebugOutput("Betriebsstunden nicht geloescht, PIN gesperrt.");
                 HWND.PINLocked = true;

@@ -36,12 +36,12 @@ namespace KWL_45_MIVIREN
         private const byte CMD_PIN_ENTSPERREN = 63;                 // Daten: PIN, 4 ASCII-Ziffern
 
         private const byte ZAEHLER_BETRIEBSSTUNDEN = 0;
-        private const byte ZAEHLER_BETRIEBSSTUNDEN2 = 1;
+        internal const byte ZAEHLER_BETRIEBSSTUNDEN2 = 1;
 
         // Status in Byte 3 der Antwort. Auf Sperren/Entsperren meldet das Bedienteil seinen neuen Zustand (249 = gesperrt).
-        private const byte STATUS_NICHT_ANGEMELDET = 241;
-        private const byte STATUS_ERLEDIGT = 244;
-        private const byte STATUS_PIN_GESPERRT = 249;
+        internal const byte STATUS_NICHT_ANGEMELDET = 241;
+        internal const byte STATUS_ERLEDIGT = 244;
+        internal const byte STATUS_PIN_GESPERRT = 249;
         #endregion
 
         #region Variablen / Konstruktor
