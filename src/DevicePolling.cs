@@ -20,6 +20,8 @@ namespace KWL_45_MIVIREN
         static int Intervall = 300;
         static Boolean Running_Flag = false;
         static Boolean Initialized_Flag = false;
+        // Stop und das Wiederanlaufen des Timers im Polling-Thread schließen einander aus
+        static readonly object Polling_Sperre = new object();
 
         public Boolean ServiceAccess;
         int MaxTries = 10;
@@ -69,8 +71,11 @@ namespace KWL_45_MIVIREN
         internal void Stop()
         {
             HWND.DebugOutput("USB-Geräte-Polling gestoppt");
-            Running_Flag = false;
-            Polling_Timer.Stop();
+            lock (Polling_Sperre)
+            {
+                Running_Flag = false;
+                Polling_Timer.Stop();
+            }
         }
 
         private void StateCheckUSB()
@@ -134,9 +139,12 @@ namespace KWL_45_MIVIREN
                             }
 
                             // Polling durch "Running-Flag" aktiv gehalten?
-                            if (Running_Flag)
+                            lock (Polling_Sperre)
                             {
-                                Polling_Timer.Start();
+                                if (Running_Flag)
+                                {
+                                    Polling_Timer.Start();
+                                }
                             }
 
                             return;
@@ -178,9 +186,12 @@ namespace KWL_45_MIVIREN
                                     Thread.Sleep(50);
 
                                     // Polling durch "Running-Flag" aktiv gehalten?
-                                    if (Running_Flag)
+                                    lock (Polling_Sperre)
                                     {
-                                        Polling_Timer.Start();
+                                        if (Running_Flag)
+                                        {
+                                            Polling_Timer.Start();
+                                        }
                                     }
 
                                     // Funktion beenden.
@@ -201,9 +212,12 @@ namespace KWL_45_MIVIREN
                             HWND.Buttons_Toggle();
 
                             // Polling durch "Running-Flag" aktiv gehalten?
-                            if (Running_Flag)
+                            lock (Polling_Sperre)
                             {
-                                Polling_Timer.Start();
+                                if (Running_Flag)
+                                {
+                                    Polling_Timer.Start();
+                                }
                             }
 
                             return;
@@ -257,9 +271,12 @@ namespace KWL_45_MIVIREN
                                         HWND.Buttons_Toggle();
 
                                         // Polling durch "Running-Flag" aktiv gehalten?
-                                        if (Running_Flag)
+                                        lock (Polling_Sperre)
                                         {
-                                            Polling_Timer.Start();
+                                            if (Running_Flag)
+                                            {
+                                                Polling_Timer.Start();
+                                            }
                                         }
 
                                         // Funktion beenden.
@@ -278,9 +295,12 @@ namespace KWL_45_MIVIREN
                                 HWND.Buttons_Toggle();
 
                                 // Polling durch "Running-Flag" aktiv gehalten?
-                                if (Running_Flag)
+                                lock (Polling_Sperre)
                                 {
-                                    Polling_Timer.Start();
+                                    if (Running_Flag)
+                                    {
+                                        Polling_Timer.Start();
+                                    }
                                 }
 
                                 // Funktion beenden.
@@ -298,9 +318,12 @@ namespace KWL_45_MIVIREN
                         HWND.Buttons_Toggle();
 
                         // Polling durch "Running-Flag" aktiv gehalten?
-                        if (Running_Flag)
+                        lock (Polling_Sperre)
                         {
-                            Polling_Timer.Start();
+                            if (Running_Flag)
+                            {
+                                Polling_Timer.Start();
+                            }
                         }
 
                         // Funktion beenden.
@@ -332,9 +355,12 @@ namespace KWL_45_MIVIREN
 
 
             // Polling anhalten wenn 'Running_Flag' == false...
-            if (Running_Flag)
+            lock (Polling_Sperre)
             {
-                Polling_Timer.Start();
+                if (Running_Flag)
+                {
+                    Polling_Timer.Start();
+                }
             }
 
 

@@ -35,7 +35,7 @@ namespace KWL_45_MIVIREN
             try
             {
                 Sprachdatei_Verzeichnis = AppDomain.CurrentDomain.BaseDirectory + "lan";
-                Sprache_Dateien = Directory.EnumerateFiles(Sprachdatei_Verzeichnis).ToList();
+                Sprache_Dateien = Directory.EnumerateFiles(Sprachdatei_Verzeichnis).Where(f => f.EndsWith("xml")).ToList();
 
                 if ((Sprache_Dateien != null) && (Sprache_Dateien.Count > 0))
                 {

@@ -125,6 +125,7 @@ namespace KWL_45_MIVIREN
                     DeviceUploadCustomer.Visibility = System.Windows.Visibility.Hidden;
                     DeviceUploadCustomer_KWL42.Visibility = System.Windows.Visibility.Hidden;
                     DeviceUploadService.Visibility = System.Windows.Visibility.Hidden;
+                    ServicePinClear.Visibility = System.Windows.Visibility.Hidden;
 
                     if (virtualCOM.IsOpen() && BedienteilLocked == false)
                     {

@@ -15,7 +15,7 @@ namespace KWL_45_MIVIREN
         {
             if (Dispatcher.Thread.ManagedThreadId != Thread.CurrentThread.ManagedThreadId)
             {
-                Datei_Lesen_Customer_Click_Callback d = new Datei_Lesen_Customer_Click_Callback(Datei_Lesen_Customer_Click);
+                Datei_Lesen_Customer_Click_Callback d = new Datei_Lesen_Customer_Click_Callback(Datei_Lesen_Service_Click);
                 this.Dispatcher.Invoke(d, new object[2]);
             }
             else

@@ -102,6 +102,7 @@ namespace KWL_45_MIVIREN
                 PAR_EXT_STUFE_1_Factory_Service_KWL42.Visibility = Visibility.Hidden;
                 PAR_EXT_STUFE_2_Factory_Service_KWL42.Visibility = Visibility.Hidden;
                 PAR_EXT_STUFE_3_Factory_Service_KWL42.Visibility = Visibility.Hidden;
+                PAR_EXT_STUFE_SENSOR_Factory_Service_KWL42.Visibility = Visibility.Hidden;
                 SENSOR_TYP_0_Factory_Service_KWL42.Visibility = Visibility.Hidden;
                 SENSOR_TYP_1_Factory_Service_KWL42.Visibility = Visibility.Hidden;
                 SENSOR_TYP_2_Factory_Service_KWL42.Visibility = Visibility.Hidden;
@@ -462,6 +463,9 @@ namespace KWL_45_MIVIREN
                 PAR_EXT_STUFE_2_Factory_KWL42.Visibility = Visibility.Hidden;
                 PAR_EXT_STUFE_3_Factory_KWL42.Visibility = Visibility.Hidden;
                 PAR_EXT_STUFE_SENSOR_Factory_KWL42.Visibility = Visibility.Hidden;
+                SENSOR_TYP_0_Factory_KWL42.Visibility = Visibility.Hidden;
+                SENSOR_TYP_1_Factory_KWL42.Visibility = Visibility.Hidden;
+                SENSOR_TYP_2_Factory_KWL42.Visibility = Visibility.Hidden;
                 SENSOR_TYP_0_Factory_KWL70.Visibility = Visibility.Hidden;
                 SENSOR_TYP_1_Factory_KWL70.Visibility = Visibility.Hidden;
                 SENSOR_TYP_2_Factory_KWL70.Visibility = Visibility.Hidden;

@@ -71,7 +71,7 @@ namespace KWL_45_MIVIREN
                 case "IconFunktionSchlummerParty1_Service_KWL42":
                 case "IconFunktionSchlummerParty2_Service_KWL42":
                     TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_SchlummerParty_KWL70_Text);
-                    tooltip = "IconFunktionSchlummerParty";
+                    tooltip = "IconFunktionSchlummerParty_KWL70";
                     break;
                 case "IconMindestluefterstufe1":
                 case "IconMindestluefterstufe2":
@@ -139,7 +139,7 @@ namespace KWL_45_MIVIREN
                 case "IconFunktionenExternerKontakt4_Service_KWL42":
                 case "IconFunktionenExternerKontakt5_Service_KWL42":
                 case "IconFunktionenExternerKontakt6_Service_KWL42":
-                    tooltip = "IconFunktionenExternerKontakt";
+                    tooltip = "IconFunktionenExternerKontakt_KWL70";
                     TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_FunktionenExternerKontakt_KWL70_Text);
                     break;
                 case "IconFunktionBedienteil1":
@@ -468,8 +468,23 @@ namespace KWL_45_MIVIREN
                             {
                                 TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_FunktionenExternerKontakt_V2);
                             }                            break;
+                        case "IconFunktionenExternerKontakt_KWL70":
+                            TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_FunktionenExternerKontakt_KWL70_Text);
+                            break;
+                        case "IconFunktionSchlummerParty":
+                            TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_SchlummerParty_Text);
+                            break;
+                        case "IconFunktionSchlummerParty_KWL70":
+                            TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_SchlummerParty_KWL70_Text);
+                            break;
                         case "IconFunktionBedienteil":
                             TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_FunktionBedienteil);
+                            break;
+                        case "IconFunktionBedienteil_ID3":
+                            TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_FunktionBedienteil_ID3_Text);
+                            break;
+                        case "IconFunktionBedienteil_KWL70":
+                            TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_FunktionBedienteil_KWL70_Text);
                             break;
                         case "IconLEDAnzeige":
                             TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_LEDAnzeige);
@@ -482,6 +497,15 @@ namespace KWL_45_MIVIREN
                             break;
                         case "IconStufenzuordnung":
                             TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_Stufeneinstellung);
+                            break;
+                        case "IconLuftsensor":
+                            TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_Luftsensor_Text);
+                            break;
+                        case "IconFrostschutz":
+                            TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_Frostschutz_Text);
+                            break;
+                        case "IconSensorPar":
+                            TooltipBox.NavigateToString(language._LanguageSet.Tooltipp_Sensorparameter_Text);
                             break;
                         default:
                             TooltipBox.NavigateToString("<html>" + "<head><meta http-equiv=\"content-type\" content=\"text/html; charset=utf-8\" />" + "</head>" + "<body>" + "</body>" + "</html>");

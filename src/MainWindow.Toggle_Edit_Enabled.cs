@@ -276,7 +276,8 @@ namespace KWL_45_MIVIREN
 
                             if (PARAM_ID >= 13)  // KWL400
                             {
-                                SENSOR_Opt_Int_KWL70.IsEnabled = true;
+                                SENSOR_TYP_KWL70.IsEnabled = true;
+                                SENSOR_TYP_Text_KWL70.IsEnabled = true;
                                 SENSOR_STOPPZEIT_FTF_KWL70.IsEnabled = true;
                                 SENSOR_STOPPZEIT_FTF_Text_KWL70.IsEnabled = true;
                                 PAR_V_FROSTTEMP_KWL42.IsEnabled = false;
@@ -982,21 +983,24 @@ namespace KWL_45_MIVIREN
                             FKT_EXTERN_NACHLAUFZEIT_SERVICE_KWL42.IsEnabled = true;
                             L_Nachlaufzeit_Service_KWL42.IsEnabled = true;
                             L_Nachlaufzeit_Einheit_Service_KWL42.IsEnabled = true;
-                            SENSOR_FEUCHTE_AD_LS_1_Service_KWL42.IsEnabled = true;
-                            L_Sensor_FTF_Min_Service_KWL42.IsEnabled = true;
-                            L_Sensor_FTF_Min_Einheit_Service_KWL42.IsEnabled = true;
-                            SENSOR_FEUCHTE_AD_LS_MAX_Service_KWL42.IsEnabled = true;
-                            L_Sensor_FTF_Max_Service_KWL42.IsEnabled = true;
-                            L_Sensor_FTF_Max_Einheit_Service_KWL42.IsEnabled = true;
-                            SENSOR_CO2_VOC_AD_LS_1_Service_KWL42.IsEnabled = true;
-                            L_Sensor_CO2_VOC_Min_Service_KWL42.IsEnabled = true;
-                            L_Sensor_CO2_VOC_Min_Einheit_Service_KWL42.IsEnabled = true;
-                            SENSOR_CO2_VOC_AD_LS_MAX_Service_KWL42.IsEnabled = true;
-                            L_Sensor_CO2_VOC_Max_Service_KWL42.IsEnabled = true;
-                            L_Sensor_CO2_VOC_Max_Einheit_Service_KWL42.IsEnabled = true;
-                            SENSOR_ZEIT_LUEFTUNGSSTUFE_Service_KWL42.IsEnabled = true;
-                            L_Sensorzeit_LS_Service_KWL42.IsEnabled = true;
-                            L_Sensorzeit_LS_Einheit_Service_KWL42.IsEnabled = true;
+                            if (PARAM_ID < 13)   // KWL42, KWL60, KWL70, KWL140-ECO, KWL180-ECO
+                            {
+                                SENSOR_FEUCHTE_AD_LS_1_Service_KWL42.IsEnabled = true;
+                                L_Sensor_FTF_Min_Service_KWL42.IsEnabled = true;
+                                L_Sensor_FTF_Min_Einheit_Service_KWL42.IsEnabled = true;
+                                SENSOR_FEUCHTE_AD_LS_MAX_Service_KWL42.IsEnabled = true;
+                                L_Sensor_FTF_Max_Service_KWL42.IsEnabled = true;
+                                L_Sensor_FTF_Max_Einheit_Service_KWL42.IsEnabled = true;
+                                SENSOR_CO2_VOC_AD_LS_1_Service_KWL42.IsEnabled = true;
+                                L_Sensor_CO2_VOC_Min_Service_KWL42.IsEnabled = true;
+                                L_Sensor_CO2_VOC_Min_Einheit_Service_KWL42.IsEnabled = true;
+                                SENSOR_CO2_VOC_AD_LS_MAX_Service_KWL42.IsEnabled = true;
+                                L_Sensor_CO2_VOC_Max_Service_KWL42.IsEnabled = true;
+                                L_Sensor_CO2_VOC_Max_Einheit_Service_KWL42.IsEnabled = true;
+                                SENSOR_ZEIT_LUEFTUNGSSTUFE_Service_KWL42.IsEnabled = true;
+                                L_Sensorzeit_LS_Service_KWL42.IsEnabled = true;
+                                L_Sensorzeit_LS_Einheit_Service_KWL42.IsEnabled = true;
+                            }
                             LED_LEUCHTDAUER_Service_KWL42.IsEnabled = true;
                             L_Leuchtdauer_Service_KWL42.IsEnabled = true;
                         }
@@ -1058,7 +1062,10 @@ namespace KWL_45_MIVIREN
                         #endregion
                         #region Ventilogrim-Frostschutz
 
-                        PAR_V_FROSTTEMP_KWL42.IsEnabled = true;
+                        if (PARAM_ID < 13)   // KWL42, KWL60, KWL70, KWL140-ECO, KWL180-ECO (KWL400 gesperrt)
+                        {
+                            PAR_V_FROSTTEMP_KWL42.IsEnabled = true;
+                        }
                         #endregion
                         #region Ventilogrim-Bodenfrostschutz
 
@@ -1322,6 +1329,9 @@ namespace KWL_45_MIVIREN
                         SENSOR_ZEIT_LUEFTUNGSSTUFE_Service_KWL42.IsEnabled = false;
                         L_Sensorzeit_LS_Service_KWL42.IsEnabled = false;
                         L_Sensorzeit_LS_Einheit_Service_KWL42.IsEnabled = false;
+                        SENSOR_ZEIT_LUEFTUNGSSTUFE_Service_KWL70.IsEnabled = false;
+                        L_Sensorzeit_LS_Service_KWL70.IsEnabled = false;
+                        L_Sensorzeit_LS_Einheit_Service_KWL70.IsEnabled = false;
                         LED_LEUCHTDAUER_Service_KWL42.IsEnabled = false;
                         L_Leuchtdauer_Service_KWL42.IsEnabled = false;
                         P106_1_Service.IsEnabled = false;
@@ -1392,6 +1402,7 @@ namespace KWL_45_MIVIREN
                         TimerFrostgefahr_KWL70.IsEnabled = false;
                         TimerFortluft_KWL70.IsEnabled = false;
                         T_ODAcomp_KWL70.IsEnabled = false;
+                        T_ODAcomp2_KWL70.IsEnabled = false;
                         T_EHAcomp1_KWL70.IsEnabled = false;
                         T_EHAcomp2_KWL70.IsEnabled = false;
                         T_EHAcomp3_KWL70.IsEnabled = false;

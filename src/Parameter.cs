@@ -1699,7 +1699,7 @@ namespace KWL_45_MIVIREN
                 HWND.DebugOutput(MaxAttemps_TX.ToString() + " fehlerhaften Versuchen abgebrochen");
                 CancelFlag = true;
                 System.Threading.Thread.Sleep(150);
-                PortPendingRead = false;
+                PortPendingWrite = false;
             }
         }
 
@@ -1924,11 +1924,13 @@ namespace KWL_45_MIVIREN
             {
                 HWND.DebugOutput("Daten unvollständig");
                 CancelFlag = true;
+                return;
             }
             else if (Data[4] != (byte)((Data[0] + Data[1] + Data[2] + Data[3]) % 256))
             {
                 HWND.DebugOutput("Checksumme falsch");
                 CancelFlag = true;
+                return;
             }
             if (Data[3] == VirtualCOM.STATUS_ERLEDIGT)
             {
